@@ -1,0 +1,17 @@
+using System.Windows.Forms;
+using USBCoinSelectorLib;
+
+namespace USBCoinSelector {
+    public struct SelCredit {
+        public string ID;
+        public double Total;
+    }
+
+    public enum SelectorStates {
+        Closed = 0,
+        Open = 1,
+        Polling = 2,
+        Failure = 3
+    }
+
+}
