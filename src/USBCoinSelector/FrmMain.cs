@@ -237,7 +237,7 @@ namespace USBCoinSelector
             bool Result = false;
             for (int i = 0; i < SelWindows.Length; i++)
             {
-                if (SelWindows[i].Status != whSelErrorCodes.wCR_IDLE)
+                if (SelWindows[i].Status != SelectorStates.Closed)
                 {
                     Result = true;
                     break;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using USBCoinSelectorLib;
 
 namespace USBCoinSelector {
     public struct SelCredit {
