@@ -10,7 +10,7 @@ namespace ECBCurrencyInfos
 
         internal RegistryKey creg;
 
-        internal string WebAddress = "http://www.ecb.int/stats/eurofxref/eurofxref-hist.xml";
+        internal string WebAddress = USBCoinSelector.Properties.Settings.Default.ECBWebAddress;
         internal string currflnm = "ECBExchangeRates.dat";
         internal ECBCurrency[] currlist = new ECBCurrency[0];
         internal string source = "";
@@ -265,7 +265,7 @@ namespace ECBCurrencyInfos
                 {
                     for (j = 0; j < currlist.Length; j++)
                     {
-                        if (currlist[j].Code == currs[i])
+                        if (string.Equals(currlist[j].Code, currs[i], StringComparison.OrdinalIgnoreCase))
                         {
                             creg = Registry.CurrentUser.OpenSubKey(REGISTRY_PATH + "\\" + currs[i]);
 

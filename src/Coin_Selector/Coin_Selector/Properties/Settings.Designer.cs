@@ -12,5 +12,14 @@ namespace USBCoinSelector.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://www.ecb.int/stats/eurofxref/eurofxref-hist.xml")]
+        public string ECBWebAddress {
+            get {
+                return ((string)(this["ECBWebAddress"]));
+            }
+        }
     }
 }
