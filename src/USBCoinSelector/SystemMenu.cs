@@ -42,7 +42,6 @@ namespace SystemMenus
                 AppendMenu(GetSystemMenu(owner.Handle, false), item.Text == "-" ? MF_SEPARATOR : MF_STRING, item.ID, item.Text);
             }
             catch (EntryPointNotFoundException) { return; } // no window menu (Mono)
-            catch (DllNotFoundException) { return; }
             items.Add(item);
             if (Handle == IntPtr.Zero) AssignHandle(owner.Handle);
         }
