@@ -110,14 +110,16 @@ namespace USBCoinSelector.Tests
         public void J11_SetPathsOverrideAndEnableAreReadBack()
         {
             SelectorForm sel = OpenAndRead(0);
-            Find<CheckBox>(sel, "cbOvrAll0").Checked = true;
+            Find<CheckBox>(sel, "cbOvrAll1").Checked = true; // the second page's coins only
             Find<CheckBox>(sel, "cbInhibit05").Checked = false;
             Find<TextBox>(sel, "tbPath06").Text = "3";
+            Find<TextBox>(sel, "tbPath07").Text = "x"; // not a path: coin 8 keeps its own
             Click(sel, "btnPaths");
+            Assert.Equal("0", Find<TextBox>(sel, "tbPath07").Text);
             Click(sel, "btnOverride");
             Click(sel, "btnInhibit");
             Click(sel, "btnRead");
-            Assert.True(Enumerable.Range(0, 16).All(i => Find<CheckBox>(sel, "cbOverride" + i.ToString("d2")).Checked));
+            Assert.True(Enumerable.Range(0, 16).All(i => Find<CheckBox>(sel, "cbOverride" + i.ToString("d2")).Checked == i >= 8));
             Assert.False(Find<CheckBox>(sel, "cbInhibit05").Checked);
             Assert.True(Find<CheckBox>(sel, "cbInhibit06").Checked);
             Assert.Equal("3", Find<TextBox>(sel, "tbPath06").Text);

@@ -308,7 +308,9 @@ namespace USBCoinSelector
 			{
 				SelCoinStates[i].Override = cbOverrides[i].Checked;
 				SelCoinStates[i].Inhibit = cbInhibits[i].Checked;
-				SelCoinStates[i].SorterPath = Convert.ToByte(tbPaths[i].Text);
+				byte path;
+				if (byte.TryParse(tbPaths[i].Text, out path)) { SelCoinStates[i].SorterPath = path; }
+				else { tbPaths[i].Text = SelCoinStates[i].SorterPath.ToString(); }
 			}
 		}
 		private void OpenClose()
@@ -2323,14 +2325,16 @@ namespace USBCoinSelector
 		}
 		private void cbOvrAll0_CheckedChanged(object sender, System.EventArgs e)
 		{
-			for (int i = 0; i < 16; i++)
+			int page = Convert.ToInt32(((CheckBox)sender).Tag); // coins 1..8 on page 0, 9..16 on page 1
+			for (int i = page * 8; i < page * 8 + 8; i++)
 			{
 				cbOverrides[i].Checked = ((CheckBox)sender).Checked;
 			}
 		}
 		private void cbInhAll1_CheckedChanged(object sender, System.EventArgs e)
 		{
-			for (int i = 0; i < 16; i++)
+			int page = Convert.ToInt32(((CheckBox)sender).Tag); // coins 1..8 on page 0, 9..16 on page 1
+			for (int i = page * 8; i < page * 8 + 8; i++)
 			{
 				cbInhibits[i].Checked = ((CheckBox)sender).Checked;
 			}
