@@ -49,11 +49,26 @@ namespace USBCoinSelector.Tests
         public void J6_UpdateRatesTakesTheNewestRatesAndKeepsThem()
         {
             Registry.CurrentUser.DeleteSubKeyTree(ECBCurrencyList.REGISTRY_PATH, false);
-            Properties.Settings.Default["ECBWebAddress"] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "eurofxref-hist.xml");
+            string sample = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "eurofxref-hist.xml"), feed = Path.Combine(Devices, "feed.xml");
+            string gbp = string.Format("0.8736 {0:d}", new DateTime(2026, 12, 10));
+            string xml = File.ReadAllText(sample);
+            File.WriteAllText(feed, xml.Substring(0, xml.Length * 2 / 3)); // cut off after the newest day
+            Properties.Settings.Default["ECBWebAddress"] = feed;
+            StartMain();
+            Tab(Main, "tcSelectors", "tpCurrencies");
+            Answer("OK");
+            Click(Main, "btnUpdateRates");
+            Assert.Equal("Update failed: XML source corrupted.", Find<Label>(Main, "label01").Text);
+            Assert.DoesNotContain("|" + gbp + "|", Rates());
+            File.WriteAllText(feed, "");
+            Answer("OK");
+            Click(Main, "btnUpdateRates");
+            Assert.Equal("Update failed: XML source corrupted.", Find<Label>(Main, "label01").Text);
+            Main.Dispose();
+            Properties.Settings.Default["ECBWebAddress"] = sample;
             StartMain();
             Tab(Main, "tcSelectors", "tpCurrencies");
             Label status = Find<Label>(Main, "label01");
-            string gbp = string.Format("0.8736 {0:d}", new DateTime(2026, 12, 10));
             Answer("OK");
             Click(Main, "btnUpdateRates");
             Assert.Equal("Source: European Central Bank", status.Text);

@@ -52,6 +52,9 @@ namespace ECBCurrencyInfos
                 xd.Close();
                 return false;
             }
+            catch (XmlException) // the source answers; UpdateRates reports its format
+            {
+            }
 
             xd.Close();
             return true;
@@ -132,6 +135,12 @@ namespace ECBCurrencyInfos
                 xd.Close();
                 InitCurrencies();
                 return ECBCurrencyErrors.XMLNotFound;
+            }
+            catch (Exception e) when (e is XmlException || e is FormatException)
+            {
+                xd.Close();
+                InitCurrencies();
+                return ECBCurrencyErrors.XMLFormat;
             }
 
             xd.Close();
