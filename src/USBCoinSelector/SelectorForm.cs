@@ -881,7 +881,7 @@ namespace USBCoinSelector
 			this.cbInhAll0.TabIndex = 122;
 			this.cbInhAll0.Tag = "0";
 			this.cbInhAll0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.cbInhAll0.CheckedChanged += new System.EventHandler(this.cbInhAll1_CheckedChanged);
+			this.cbInhAll0.CheckedChanged += new System.EventHandler(this.cbInhAll_CheckedChanged);
 			// 
 			// cbOvrAll0
 			// 
@@ -892,7 +892,7 @@ namespace USBCoinSelector
 			this.cbOvrAll0.TabIndex = 121;
 			this.cbOvrAll0.Tag = "0";
 			this.cbOvrAll0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.cbOvrAll0.CheckedChanged += new System.EventHandler(this.cbOvrAll0_CheckedChanged);
+			this.cbOvrAll0.CheckedChanged += new System.EventHandler(this.cbOvrAll_CheckedChanged);
 			// 
 			// cbInhibit07
 			// 
@@ -1472,7 +1472,7 @@ namespace USBCoinSelector
 			this.cbInhAll1.TabIndex = 176;
 			this.cbInhAll1.Tag = "1";
 			this.cbInhAll1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.cbInhAll1.CheckedChanged += new System.EventHandler(this.cbInhAll1_CheckedChanged);
+			this.cbInhAll1.CheckedChanged += new System.EventHandler(this.cbInhAll_CheckedChanged);
 			// 
 			// cbOvrAll1
 			// 
@@ -1483,7 +1483,7 @@ namespace USBCoinSelector
 			this.cbOvrAll1.TabIndex = 175;
 			this.cbOvrAll1.Tag = "1";
 			this.cbOvrAll1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.cbOvrAll1.CheckedChanged += new System.EventHandler(this.cbOvrAll0_CheckedChanged);
+			this.cbOvrAll1.CheckedChanged += new System.EventHandler(this.cbOvrAll_CheckedChanged);
 			// 
 			// cbInhibit15
 			// 
@@ -2323,7 +2323,7 @@ namespace USBCoinSelector
 		{
 
 		}
-		private void cbOvrAll0_CheckedChanged(object sender, System.EventArgs e)
+		private void cbOvrAll_CheckedChanged(object sender, System.EventArgs e)
 		{
 			int page = Convert.ToInt32(((CheckBox)sender).Tag); // coins 1..8 on page 0, 9..16 on page 1
 			for (int i = page * 8; i < page * 8 + 8; i++)
@@ -2331,7 +2331,7 @@ namespace USBCoinSelector
 				cbOverrides[i].Checked = ((CheckBox)sender).Checked;
 			}
 		}
-		private void cbInhAll1_CheckedChanged(object sender, System.EventArgs e)
+		private void cbInhAll_CheckedChanged(object sender, System.EventArgs e)
 		{
 			int page = Convert.ToInt32(((CheckBox)sender).Tag); // coins 1..8 on page 0, 9..16 on page 1
 			for (int i = page * 8; i < page * 8 + 8; i++)
