@@ -13,7 +13,7 @@ namespace USBCoinSelector
 		int SelNo;
 		long pollcnt;
 		bool accvalid;
-		bool vbi;
+		bool wasvisible;
 
 		SelectorStates currstate;
 
@@ -23,8 +23,8 @@ namespace USBCoinSelector
 		}
 		public bool WasVisible
 		{
-			get { return vbi; }
-			set { vbi = value; }
+			get { return wasvisible; }
+			set { wasvisible = value; }
 		}
 
 		private whSelectorCommunication.whSelCoinValue[] SelCoinValues = new whSelectorCommunication.whSelCoinValue[16];
