@@ -320,7 +320,7 @@ namespace USBCoinSelector
 				StopPoll();
 				CurrSel.CloseComm();
 				ClearDisplay();
-				if (CurrSel.LastError == 0)
+				if (CurrSel.LastError == whSelectorCommunication.whSelErrors.ERROR_NONE)
 				{
 					SetStatus(SelectorStates.Closed);
 				}
@@ -333,7 +333,7 @@ namespace USBCoinSelector
 			else
 			{
 				CurrSel.OpenComm();
-				if (CurrSel.LastError == 0)
+				if (CurrSel.LastError == whSelectorCommunication.whSelErrors.ERROR_NONE)
 				{
 					SetStatus(SelectorStates.Open);
 				}
@@ -349,7 +349,7 @@ namespace USBCoinSelector
 			btnPoll.Text = "Start Poll";
 			sbPollAct.BackColor = SystemColors.Control;
 			pollcnt = 0;
-			if (CurrSel.LastError == 0)
+			if (CurrSel.LastError == whSelectorCommunication.whSelErrors.ERROR_NONE)
 			{
 				SetStatus(SelectorStates.Open);
 			}
@@ -446,7 +446,7 @@ namespace USBCoinSelector
 					}
 				}
 			}
-			accvalid = (CurrSel.LastError == 0);
+			accvalid = (CurrSel.LastError == whSelectorCommunication.whSelErrors.ERROR_NONE);
 			ShowMasterInhibit();
 			ShowCreditList();
 			mfrm.ShowCredits();
@@ -2356,7 +2356,7 @@ namespace USBCoinSelector
 
 			if (pollcnt % 2 == 0)
 			{
-				if (CurrSel.LastError == 0)
+				if (CurrSel.LastError == whSelectorCommunication.whSelErrors.ERROR_NONE)
 				{
 					sbPollAct.BackColor = System.Drawing.Color.Green;
 				}
@@ -2397,11 +2397,11 @@ namespace USBCoinSelector
 				}
 			}
 
-			if (resp.Length > 0 || CurrSel.LastError != 0)
+			if (resp.Length > 0 || CurrSel.LastError != whSelectorCommunication.whSelErrors.ERROR_NONE)
 			{
 				ShowCommStatus();
 
-				if (CurrSel.LastError == 0)
+				if (CurrSel.LastError == whSelectorCommunication.whSelErrors.ERROR_NONE)
 				{
 					SetStatus(SelectorStates.Polling);
 				}
