@@ -19,7 +19,6 @@ namespace ECBCurrencyInfos
             NumericCode = ncd;
             Decimals = dec;
             Description = desc;
-            Decimals = dec;
             SelectorID = accid;
             Rate = rt;
             Date = dt;
