@@ -10,7 +10,7 @@ namespace USBCoinSelector.Tests
     public class CurrencyTests : WindowTest
     {
         [Fact]
-        public void J4_CreditTabTotalsEachCurrencyInTheBaseCurrency()
+        public void CreditTabTotalsEachCurrencyInTheBaseCurrency()
         {
             SelectorForm eu = OpenAndRead(0), gb = OpenAndRead(1);
             ComboBox basecurr = Find<ComboBox>(Main, "cbBaseCurrency");
@@ -33,7 +33,7 @@ namespace USBCoinSelector.Tests
         }
 
         [Fact]
-        public void J5_ClearTotalsSetsEveryTotalToZero()
+        public void ClearTotalsSetsEveryTotalToZero()
         {
             SelectorForm eu = OpenAndRead(0);
             Tab(Main, "tcSelectors", "tpCredits");
@@ -46,7 +46,7 @@ namespace USBCoinSelector.Tests
         }
 
         [Fact]
-        public void J6_UpdateRatesTakesTheNewestRatesAndKeepsThem()
+        public void UpdateRatesTakesTheNewestRatesAndKeepsThem()
         {
             Registry.CurrentUser.DeleteSubKeyTree(ECBCurrencyList.REGISTRY_PATH, false);
             string sample = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "eurofxref-hist.xml"), feed = Path.Combine(Devices, "feed.xml");

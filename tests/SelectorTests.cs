@@ -9,7 +9,7 @@ namespace USBCoinSelector.Tests
     public class SelectorTests : WindowTest
     {
         [Fact]
-        public void J1_StartShowsTabsAndVersionAndLastPosition()
+        public void StartShowsTabsAndVersionAndLastPosition()
         {
             StartMain();
             Assert.Equal(new[] { "Devices", "Credit", "Currencies" }, Find<TabControl>(Main, "tcSelectors").TabPages.Cast<TabPage>().Select(p => p.Text));
@@ -22,7 +22,7 @@ namespace USBCoinSelector.Tests
         }
 
         [Fact]
-        public void J2_SearchListsSelectors()
+        public void SearchListsSelectors()
         {
             StartMain();
             Click(Main, "btnSearch");
@@ -32,7 +32,7 @@ namespace USBCoinSelector.Tests
         }
 
         [Fact]
-        public void J2_SelectorThatCannotBeOpenedIsListedAsError()
+        public void SelectorThatCannotBeOpenedIsListedAsError()
         {
             Device("c.sel", 1, "Coin1=EU x");
             StartMain();
@@ -42,7 +42,7 @@ namespace USBCoinSelector.Tests
         }
 
         [Fact]
-        public void J2_SearchWithOpenSelectorAsksFirst()
+        public void SearchWithOpenSelectorAsksFirst()
         {
             SelectorForm sel = OpenAndRead(0);
             Func<string> asked = Answer("Cancel");
@@ -53,7 +53,7 @@ namespace USBCoinSelector.Tests
         }
 
         [Fact]
-        public void J3_ShowDeviceOpensThatSelectorsWindow()
+        public void ShowDeviceOpensThatSelectorsWindow()
         {
             StartMain();
             SelectorForm sel = ShowDevice(1);
@@ -64,7 +64,7 @@ namespace USBCoinSelector.Tests
         }
 
         [Fact]
-        public void J8_QuitAsksWhileSelectorsAreOpen()
+        public void QuitAsksWhileSelectorsAreOpen()
         {
             OpenAndRead(0);
             Func<string> asked = Answer("OK");
@@ -74,7 +74,7 @@ namespace USBCoinSelector.Tests
         }
 
         [Fact]
-        public void J9_OpenAndCloseSelector()
+        public void OpenAndCloseSelector()
         {
             StartMain();
             SelectorForm sel = ShowDevice(0);
@@ -93,7 +93,7 @@ namespace USBCoinSelector.Tests
         }
 
         [Fact]
-        public void J10_ReadSelectorShowsDeviceAndChannels()
+        public void ReadSelectorShowsDeviceAndChannels()
         {
             SelectorForm sel = OpenAndRead(1);
             Assert.Equal(new[] { "Test Devices", "T-16", "2.1", "10240002", "00000042" },
@@ -107,7 +107,7 @@ namespace USBCoinSelector.Tests
         }
 
         [Fact]
-        public void J11_SetPathsOverrideAndEnableAreReadBack()
+        public void SetPathsOverrideAndEnableAreReadBack()
         {
             SelectorForm sel = OpenAndRead(0);
             Find<CheckBox>(sel, "cbOvrAll1").Checked = true; // the second page's coins only
@@ -126,7 +126,7 @@ namespace USBCoinSelector.Tests
         }
 
         [Fact]
-        public void J12_MasterInhibitSetAndReset()
+        public void MasterInhibitSetAndReset()
         {
             SelectorForm sel = OpenAndRead(0);
             Click(sel, "btnMasterInhibit");
@@ -137,7 +137,7 @@ namespace USBCoinSelector.Tests
         }
 
         [Fact]
-        public void J13_J14_PolledCoinsAreCountedAndCleared()
+        public void PolledCoinsAreCountedAndCleared()
         {
             SelectorForm sel = OpenAndRead(0);
             Tab(sel, "tcCoins", "tpCredit");
@@ -155,7 +155,7 @@ namespace USBCoinSelector.Tests
         }
 
         [Fact]
-        public void J13_CoinsNotAcceptedAreNotCounted()
+        public void CoinsNotAcceptedAreNotCounted()
         {
             SelectorForm sel = OpenAndRead(0);
             ToolStripItem lastpoll = Find<ToolStrip>(sel, "ssSel").Items["sbLastPoll"];
@@ -178,7 +178,7 @@ namespace USBCoinSelector.Tests
         }
 
         [Fact]
-        public void J15_HideKeepsPosition()
+        public void HideKeepsPosition()
         {
             StartMain();
             SelectorForm sel = ShowDevice(0);
