@@ -134,9 +134,9 @@ namespace USBCoinSelector
             cbBaseCurrency.SelectedIndex = cbBaseCurrency.Items.IndexOf(CurrConfig.BaseCurrency);
         }
 
+        /// <summary> Set credits to 0 </summary>
         public void ClearCredits()
         {
-            /// <summary> Set credits to 0 </summary>
             for (int i = 0; i < SelCreditCount; i++)
             {
                 GlobalCredits[i].Total = 0.0;
@@ -198,9 +198,9 @@ namespace USBCoinSelector
                 Cursor.Current = Cursors.WaitCursor;
         }
 
+        /// <summary> Restores a minimized window and all MDI children </summary>
         private void RestoreWindow()
         {
-            /// <summary> Restores a minimized window and all MDI children </summary>
             this.Show();
             for (int i = 0; i < SelWindows.Length; i++)
             {
@@ -209,9 +209,9 @@ namespace USBCoinSelector
             }
             INotify.Visible = false;
         }
+        /// <summary> Send window and all MDI children to SystemTray </summary>
         private void miToTray_Click(object sender, EventArgs e)
         {
-            /// <summary> Send window and all MDI children to SystemTray </summary>
             this.Hide();
             for (int i = 0; i < SelWindows.Length; i++)
             {
@@ -231,9 +231,9 @@ namespace USBCoinSelector
             Close();
         }
 
+        /// <summary> Check wheather any selector is active </summary>
         private bool DevicesActive()
         {
-            /// <summary> Check wheather any selector is active </summary>
             bool Result = false;
             for (int i = 0; i < SelWindows.Length; i++)
             {
@@ -245,9 +245,9 @@ namespace USBCoinSelector
             }
             return Result;
         }
+        /// <summary> Close all selectors and remove all MDI children </summary>
         private void CloseDevices()
         {
-            /// <summary> Close all selectors and remove all MDI children </summary>
             for (int i = 0; i < SelWindows.Length; i++)
             {
                 if (CurrentDevs.Selectors[i].IsOpen)
@@ -298,9 +298,9 @@ namespace USBCoinSelector
                 SelWindows[i].WindowState = WindowState;
             }
         }
+        /// <summary> Search for available selectors, and show status for each one </summary>
         private void BtnSearch_Click(object sender, System.EventArgs e)
         {
-            /// <summary> Search for available selectors, and show status for each one </summary>
             EnableButtons(false);
 
             if (DevicesActive())
@@ -363,9 +363,9 @@ namespace USBCoinSelector
             EnableButtons(true);
         }
 
+        /// <summary> Open or restore MDI window for the selected selector </summary>
         private void lvDevices_DoubleClick(object sender, System.EventArgs e)
         {
-            /// <summary> Open or restore MDI window for the selected selector </summary>
             int index = lvDevices.FocusedItem.Index;
             if ((CurrentDevs.Count > 0) && (index < CurrentDevs.Count))
             {
